@@ -1,0 +1,32 @@
+using System.ComponentModel.DataAnnotations;
+using Models.PMS.Resources;
+
+namespace Models.PMS
+{
+    /// <summary>
+    /// Lookup entity for target value kinds, with bilingual names capped at 250 characters each.
+    /// </summary>
+    public class TargetValueTypeModel
+    {
+        /// <summary>
+        /// Gets or sets TargetValueTypeCode.
+        /// </summary>
+        public int? TargetValueTypeCode { get; set; }
+
+        /// <summary>
+        /// Gets or sets Name.
+        /// </summary>
+        [Display(ResourceType = typeof(PMSCommonRes), Name = "NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PMSCommonRes), ErrorMessageResourceName = "NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(PMSCommonRes), ErrorMessageResourceName = "NameExceededMaxLength")]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Gets or sets Arabic_Name.
+        /// </summary>
+        [Display(ResourceType = typeof(PMSCommonRes), Name = "Arabic_NameLabel")]
+        [Required(ErrorMessageResourceType = typeof(PMSCommonRes), ErrorMessageResourceName = "Arabic_NameRequired")]
+        [MaxLength(250, ErrorMessageResourceType = typeof(PMSCommonRes), ErrorMessageResourceName = "Arabic_NameExceededMaxLength")]
+        public string Arabic_Name { get; set; }
+    }
+}
