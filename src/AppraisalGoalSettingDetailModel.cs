@@ -51,7 +51,7 @@ namespace Models.PMS
         [Display(ResourceType = typeof(AppraisalGoalSettingRes), Name = "GoalTypeLabel")]
         public string GoalTypeName { get; set; }
 
-        [Display(ResourceType = typeof(AppraisalGoalSettingRes), Name = "WeightLabel")]
+        [Display(ResourceType = typeof(AppraisalGoalSettingRes), Name = "MeasureToolLabel")]
         public string MeasureToolName { get; set; }
 
     }
