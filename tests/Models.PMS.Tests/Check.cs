@@ -20,6 +20,14 @@ namespace Models.PMS.Tests
             return results.SelectMany(r => r.MemberNames.Select(m => m + ": " + r.ErrorMessage)).ToList();
         }
 
+        /// <summary>
+        /// The failures a test expects: none where the model passes, else the ones given.
+        /// </summary>
+        public static string[] Expected(bool passes, params string[] failures)
+        {
+            return passes ? new string[0] : failures;
+        }
+
         public static string Label<T>(string property)
         {
             return typeof(T).GetProperty(property).GetCustomAttribute<DisplayAttribute>().GetName();

@@ -27,10 +27,7 @@ namespace Models.PMS.Tests
         {
             var errors = Check.Errors(new AppraisalSettingDetailQuestionModel { QuestionGrade = grade });
 
-            if (passes)
-                Assert.Empty(errors);
-            else
-                Assert.Equal(new[] { "QuestionGrade: " + CompetencySettingRes.QuestionGradeRange }, errors);
+            Assert.Equal(Check.Expected(passes, "QuestionGrade: " + CompetencySettingRes.QuestionGradeRange), errors);
         }
 
         [Fact]

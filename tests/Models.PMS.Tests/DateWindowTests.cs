@@ -22,10 +22,7 @@ namespace Models.PMS.Tests
 
             var errors = Check.Errors(model);
 
-            if (passes)
-                Assert.Empty(errors);
-            else
-                Assert.Equal(new[] { "EntryEndDate: " + PMSCommonRes.MsgEntryEndDateMustBeGraterThanEntry }, errors);
+            Assert.Equal(Check.Expected(passes, "EntryEndDate: " + PMSCommonRes.MsgEntryEndDateMustBeGraterThanEntry), errors);
         }
 
         [Fact]

@@ -50,10 +50,7 @@ namespace Models.PMS.Tests
         {
             var errors = Check.Errors(new AppraisalGoalObjectiveFields { Weight = weight });
 
-            if (passes)
-                Assert.Empty(errors);
-            else
-                Assert.Equal(new[] { "Weight: " + AppraisalGoalSettingRes.WeightMax100Msg }, errors);
+            Assert.Equal(Check.Expected(passes, "Weight: " + AppraisalGoalSettingRes.WeightMax100Msg), errors);
         }
 
         [Fact]

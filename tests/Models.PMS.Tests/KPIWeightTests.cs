@@ -23,14 +23,9 @@ namespace Models.PMS.Tests
         {
             var errors = Check.Errors(new AppraisalEmployeeSubVerifyKPIWeightModel { TotalWeight = weight, Weight = weight });
 
-            if (passes)
-                Assert.Empty(errors);
-            else
-                Assert.Equal(new[]
-                {
-                    "TotalWeight: " + AppraisalEmployeeKPIRes.TotalWeightMax100Msg,
-                    "Weight: " + AppraisalEmployeeKPIRes.WeighMax100Msg
-                }, errors);
+            Assert.Equal(Check.Expected(passes,
+                "TotalWeight: " + AppraisalEmployeeKPIRes.TotalWeightMax100Msg,
+                "Weight: " + AppraisalEmployeeKPIRes.WeighMax100Msg), errors);
         }
     }
 }

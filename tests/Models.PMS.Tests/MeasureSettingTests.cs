@@ -30,10 +30,7 @@ namespace Models.PMS.Tests
 
             var errors = Check.Errors(model);
 
-            if (passes)
-                Assert.Empty(errors);
-            else
-                Assert.Equal(new[] { "Name: " + PMSCommonRes.NameExceededMaxLength }, errors);
+            Assert.Equal(Check.Expected(passes, "Name: " + PMSCommonRes.NameExceededMaxLength), errors);
         }
 
         [Theory]
@@ -43,10 +40,7 @@ namespace Models.PMS.Tests
         {
             var errors = Check.Errors(new MeasureSettingAssignationModel { ContributionRate = rate });
 
-            if (passes)
-                Assert.Empty(errors);
-            else
-                Assert.Equal(new[] { "ContributionRate: " + PMSCommonRes.MsgContributionRateMustBeGraterThanZero }, errors);
+            Assert.Equal(Check.Expected(passes, "ContributionRate: " + PMSCommonRes.MsgContributionRateMustBeGraterThanZero), errors);
         }
 
         [Theory]
