@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Models.PMS.PerformanceSystem;
 using Xunit;
 
@@ -39,7 +40,7 @@ namespace Models.PMS.Tests
             text.SetValue(model, "2,, 5,a");
             Assert.Equal(new[] { 2, 5 }, numbers.GetValue(model));
             text.SetValue(model, null);
-            Assert.Empty((System.Collections.Generic.List<int>)numbers.GetValue(model));
+            Assert.Empty((List<int>)numbers.GetValue(model));
         }
     }
 }

@@ -17,7 +17,7 @@ namespace Models.PMS.Tests
         [Fact]
         public void EveryDisplayAndValidationMessageResolves()
         {
-            var properties = Library.GetTypes().SelectMany(t => t.GetProperties()).ToList();
+            var properties = Library.GetTypes().SelectMany(t => t.GetProperties());
             var checkedCount = 0;
             foreach (var property in properties)
             {
