@@ -32,7 +32,7 @@ namespace Models.PMS
         /// </summary>
         [Display(ResourceType = typeof(AppraisalGoalSettingRes), Name = "WeightLabel")]
         [Required(ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "RelativeWeightrequiredMsg")]
-        [Range(0, 100, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
         public float Weight { get; set; }
 
         /// <summary>

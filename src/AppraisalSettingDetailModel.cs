@@ -18,11 +18,11 @@ namespace Models.PMS
         /// Each percentage is validated on its own to lie between 0 and 100. No attribute here
         /// checks the two together.
         /// </summary>
-        [Range(0, 100, ErrorMessageResourceType = typeof(PerformanceSystemCommonRes), ErrorMessageResourceName = "KPIPercentagegreatthan100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(PerformanceSystemCommonRes), ErrorMessageResourceName = "KPIPercentagegreatthan100Msg")]
         [Required(ErrorMessageResourceType = typeof(PerformanceSystemCommonRes), ErrorMessageResourceName = "KPIPercentagerequierdMsg")]
         public float KPIPercentage { get; set; }
 
-        [Range(0, 100, ErrorMessageResourceType = typeof(PerformanceSystemCommonRes), ErrorMessageResourceName = "CompetencyPercentagegreatthan100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(PerformanceSystemCommonRes), ErrorMessageResourceName = "CompetencyPercentagegreatthan100Msg")]
         [Required(ErrorMessageResourceType = typeof(PerformanceSystemCommonRes), ErrorMessageResourceName = "CompetencyPercentagerequierdMsg")]
         public float CompetencyPercentage { get; set; }
 

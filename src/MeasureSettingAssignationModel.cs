@@ -63,7 +63,7 @@ namespace Models.PMS
         /// <summary>
         /// Gets or sets NumericUpperValue.
         /// </summary>
-        [Range(1, double.MaxValue, ErrorMessageResourceType = typeof(PMSCommonRes), ErrorMessageResourceName = "MsgNumericUpperValueMustBeGraterThanZero")]
+        [Range(0, double.MaxValue, ErrorMessageResourceType = typeof(PMSCommonRes), ErrorMessageResourceName = "MsgNumericUpperValueMustBeGraterThanZero")]
         public double? NumericUpperValue { get; set; }
 
         /// <summary>

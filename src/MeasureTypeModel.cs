@@ -58,6 +58,6 @@ namespace Models.PMS
         /// <summary>
         /// Gets or sets TargetValueType.
         /// </summary>
-        public virtual HowToMeasureModel TargetValueType { get; set; }
+        public virtual TargetValueTypeModel TargetValueType { get; set; }
     }
 }

@@ -25,7 +25,7 @@ namespace Models.PMS.PerformanceSystem
         /// Range bounds are inclusive, so 0 and 100 both pass. A null TotalWeight is not checked by
         /// Range and passes.
         /// </summary>
-        [Range(0, 100, ErrorMessageResourceType = typeof(AppraisalEmployeeKPIRes), ErrorMessageResourceName = "TotalWeightMax100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(AppraisalEmployeeKPIRes), ErrorMessageResourceName = "TotalWeightMax100Msg")]
         public float? TotalWeight { get; set; }
         public string SubEvaluationName { get; set; }
         
@@ -41,7 +41,7 @@ namespace Models.PMS.PerformanceSystem
         /// Applies the same inclusive 0 to 100 check to each KPI. It does not check that the
         /// weights add up to TotalWeight.
         /// </summary>
-        [Range(0, 100, ErrorMessageResourceType = typeof(AppraisalEmployeeKPIRes), ErrorMessageResourceName = "WeighMax100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(AppraisalEmployeeKPIRes), ErrorMessageResourceName = "WeighMax100Msg")]
         public float? Weight { get; set; }
     }
 

@@ -32,7 +32,7 @@ namespace Models.PMS.PerformanceSystem
     {
         public int AppraisalGoalObjectiveDetailCode { get; set; }
         [Display(ResourceType = typeof(ApproveAppraisalObjectiveRes), Name = "WeightLabel")]
-        [Range(0, 100, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
         public float WeightForGoal { get; set; }
     }
 
@@ -62,7 +62,7 @@ namespace Models.PMS.PerformanceSystem
         /// up to 100.
         /// </summary>
         [Required(ErrorMessageResourceType = typeof(AppraisalGoalObjectiveRes), ErrorMessageResourceName = "RelativeWeightrequiredMsg")]
-        [Range(0, 100, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
         public float Weight { get; set; }
 
         [Required(ErrorMessageResourceType = typeof(AppraisalGoalObjectiveRes), ErrorMessageResourceName = "TargetrequiredMsg")]

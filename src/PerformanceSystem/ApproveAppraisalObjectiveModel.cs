@@ -32,7 +32,7 @@ namespace Models.PMS.PerformanceSystem
         public float Weight { get; set; }
 
         [Display(Name = "WeightLabel", ResourceType = typeof(ApproveAppraisalObjectiveRes))]
-        [Range(0, 100, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(AppraisalGoalSettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
         public float? WeightForGoal { get; set; }
 
         [Display(Name = "TargetLabel", ResourceType = typeof(ApproveAppraisalObjectiveRes))]

@@ -14,7 +14,7 @@ namespace Models.PMS.PerformanceSystem
         public int CompetencyTypeCode { get; set; }
         public int CompetencyRuleCode { get; set; }
         [Required(ErrorMessageResourceType = typeof(CompetencySettingRes), ErrorMessageResourceName = "TheWeightMustBeSpecifiedMsg")]
-        [Range(0, 100, ErrorMessageResourceType = typeof(CompetencySettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
+        [Range(0.0, 100.0, ErrorMessageResourceType = typeof(CompetencySettingRes), ErrorMessageResourceName = "WeightMax100Msg")]
         public float Weight { get; set; }
     }
 }

@@ -9,14 +9,11 @@ namespace Models.PMS.Tests
     /// </summary>
     public class KPIWeightTests
     {
-        /// <summary>
-        /// Range with int bounds converts the value to int before it compares, so 100.4 passes.
-        /// </summary>
         [Theory]
         [InlineData(null, true)]
         [InlineData(0f, true)]
         [InlineData(100f, true)]
-        [InlineData(100.4f, true)]
+        [InlineData(100.4f, false)]
         [InlineData(101f, false)]
         [InlineData(-1f, false)]
         public void WeightsLieFrom0To100(float? weight, bool passes)

@@ -54,5 +54,16 @@ namespace Models.PMS.Tests
 
             Assert.Equal(new[] { "Name: " + PMSCommonRes.NameRequired, "Arabic_Name: " + PMSCommonRes.Arabic_NameRequired }, errors);
         }
+
+        /// <summary>
+        /// A measure type's TargetValueType is the lookup keyed by its TargetValueTypeCode.
+        /// </summary>
+        [Fact]
+        public void MeasureTypeTargetValueTypeIsKeyedByItsCode()
+        {
+            var lookup = typeof(MeasureTypeModel).GetProperty("TargetValueType").PropertyType;
+
+            Assert.NotNull(lookup.GetProperty("TargetValueTypeCode"));
+        }
     }
 }
