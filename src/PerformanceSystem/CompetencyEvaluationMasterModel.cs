@@ -133,8 +133,7 @@ namespace Models.PMS.PerformanceSystem
         public List<int> CoursesInt => Courses?.Split(',').Select(x => {
             // TryParse is used instead of Parse so a bad entry becomes null and is filtered out
             // rather than throwing.
-            var res = int.TryParse(x, out var ret);
-            return res ? (int?)ret : null;
+            return int.TryParse(x, out var ret) ? (int?)ret : null;
         }).Where(x => x != null).Select(x => x.Value).ToList() ?? new List<int>();
         /// <summary>
         /// التعليق الطويل لتفسير الدرجة التي حصل عليها الموظف في التقييم

@@ -28,8 +28,7 @@ namespace Models.PMS.PerformanceSystem
             {
                 return DegreeMandatoryComment?.Split(',').Select(x =>
                 {
-                    bool success = int.TryParse(x, out int i);
-                    if (success)
+                    if (int.TryParse(x, out int i))
                         return (int?)i;
                     return null;
                 }).Where(x => x != null).Select(x => x.Value).ToList() ?? new List<int>();
