@@ -6,7 +6,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J3: appraisal settings validate with their resources.
+    /// Appraisal settings validate with their resources.
     /// </summary>
     public class AppraisalSettingTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J10: competency percentages and the comma-separated code lists.
+    /// Competency percentages and the comma-separated code lists.
     /// </summary>
     public class CompetencyFigureTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J5: competency settings and evaluation.
+    /// Competency settings and evaluation.
     /// </summary>
     public class CompetencySettingTests
     {

@@ -6,7 +6,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J7: an end date may not lie before its start date (GreaterDate, same day allowed).
+    /// An end date may not lie before its start date (GreaterDate, same day allowed).
     /// </summary>
     public class DateWindowTests
     {

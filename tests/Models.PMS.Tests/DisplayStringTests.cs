@@ -7,7 +7,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J9: the display strings that grids and lists show.
+    /// The display strings that grids and lists show.
     /// </summary>
     public class DisplayStringTests
     {

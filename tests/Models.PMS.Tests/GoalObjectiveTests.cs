@@ -5,7 +5,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J4: goal setting, objectives and approvals.
+    /// Goal setting, objectives and approvals.
     /// </summary>
     public class GoalObjectiveTests
     {

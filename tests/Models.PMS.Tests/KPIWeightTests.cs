@@ -5,7 +5,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J6: KPI weights lie from 0 to 100.
+    /// KPI weights lie from 0 to 100.
     /// </summary>
     public class KPIWeightTests
     {

@@ -8,7 +8,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J8: every label and validation message resolves to its resource text.
+    /// Every label and validation message resolves to its resource text.
     /// </summary>
     public class LabelTests
     {

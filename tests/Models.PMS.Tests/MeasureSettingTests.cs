@@ -5,7 +5,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J1: measure-setting forms validate with the PMSCommonRes texts.
+    /// Measure-setting forms validate with the PMSCommonRes texts.
     /// </summary>
     public class MeasureSettingTests
     {

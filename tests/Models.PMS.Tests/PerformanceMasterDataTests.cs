@@ -8,7 +8,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J2: performance master data validates names and descriptions with PerformanceSystemCommonRes.
+    /// Performance master data validates names and descriptions with PerformanceSystemCommonRes.
     /// </summary>
     public class PerformanceMasterDataTests
     {

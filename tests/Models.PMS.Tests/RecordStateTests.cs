@@ -5,7 +5,7 @@ using Xunit;
 namespace Models.PMS.Tests
 {
     /// <summary>
-    /// J11: new or saved records, forward status and the duplicate flag.
+    /// New or saved records, forward status and the duplicate flag.
     /// </summary>
     public class RecordStateTests
     {
